@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 
@@ -23,5 +25,16 @@ static class Game
     {
         Reset();
         return new Host(scene);
+    }
+
+    static FieldInfo Flag(int card, bool cpu) => typeof(VariaveisGlobais).GetField($"bCarta0{card}{(cpu ? "CPU" : "")}");
+
+    /// <summary>The cards the player, or the computer, holds, lowest first.</summary>
+    public static List<int> Cards(bool cpu = false) => Enumerable.Range(0, 10).Where(c => (bool)Flag(c, cpu).GetValue(null)).ToList();
+
+    /// <summary>Marks exactly these cards as held by the player, or the computer.</summary>
+    public static void Hand(bool cpu, params int[] cards)
+    {
+        for (int c = 0; c < 10; c++) Flag(c, cpu).SetValue(null, cards.Contains(c));
     }
 }
