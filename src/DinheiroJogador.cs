@@ -197,9 +197,8 @@ public class DinheiroJogador : MonoBehaviour {
 			//verifica qual sprite do dinheiro do jogador deve ser exibido
 			if(verificanum == 1)
 			{
-				// The hundreds digit only maps 1 to 5; a hundreds digit of 6 to 9 leaves the
-				// previous sprite in place, so the display covers up to 599. Values of 1000 or
-				// more still read only the first three characters.
+				// The hundreds digit maps 1 to 9, so the display covers up to 999. Values of 1000
+				// or more still read only the first three characters.
 				sprMoneyCent.sprite = money1;
 			}
 			else if(verificanum == 2)
@@ -217,6 +216,22 @@ public class DinheiroJogador : MonoBehaviour {
 			else if(verificanum == 5)
 			{
 				sprMoneyCent.sprite = money5;
+			}
+			else if(verificanum == 6)
+			{
+				sprMoneyCent.sprite = money6;
+			}
+			else if(verificanum == 7)
+			{
+				sprMoneyCent.sprite = money7;
+			}
+			else if(verificanum == 8)
+			{
+				sprMoneyCent.sprite = money8;
+			}
+			else if(verificanum == 9)
+			{
+				sprMoneyCent.sprite = money9;
 			}
 			//coloca o valor do dinheiro do jogador em uma variavel string
 			numeroaux = VariaveisGlobais.iDinheiroJogador.ToString ();
