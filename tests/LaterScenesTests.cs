@@ -94,12 +94,13 @@ public class LaterScenesTests
         Assert.Equal(0, VariaveisGlobais.iPrecoCarta);
     }
 
-    static Host Shop(int level, int balance)
+    static Host Shop(int level, int balance, params int[] bought)
     {
         Game.Reset();
         VariaveisGlobais.iLevel = level;
         VariaveisGlobais.iPrecoCarta = 5 * level;
         VariaveisGlobais.iDinheiroJogador = balance;
+        Game.Hand(false, bought);
         return new Host("cardshop");
     }
 
@@ -137,12 +138,7 @@ public class LaterScenesTests
     [Fact]
     public void ShopSkipsBoughtCardsAndWraps()
     {
-        Game.Reset();
-        VariaveisGlobais.iLevel = 3;
-        VariaveisGlobais.iPrecoCarta = 15;
-        VariaveisGlobais.iDinheiroJogador = 100;
-        Game.Hand(false, 1, 9);
-        var host = new Host("cardshop");
+        var host = Shop(3, 100, 1, 9);
         host.Run("click CartaStore");
         Assert.Equal("carta22", host.Sprite("Cartas"));
         VariaveisGlobais.iCartaAtiva = 8;
