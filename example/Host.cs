@@ -111,7 +111,7 @@ public class Host
     /// <summary>The Image on the GameObject of that name, or null when it has none.</summary>
     public Image Image(string name, bool add = false)
     {
-        var gameObject = add ? Object(name) : objects.Find(o => o.name == name);
+        var gameObject = add ? Object(name) : Find(name);
         if (gameObject == null) return null;
         var images = gameObject.GetComponents<Image>();
         return images.Length > 0 ? images[0] : add ? gameObject.AddComponent<Image>() : null;
