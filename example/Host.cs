@@ -90,8 +90,9 @@ public class Host
                     field.SetValue(script, sprites[field.Name]);
                 }
             }
-        foreach (var script in scripts.ToList()) Call(script, "Start");
-        RunInvokes();
+        foreach (var script in scripts) Call(script, "Start");
+        // The first frame of a scene also runs the invokes that Start asked for at once.
+        Guarded("an invoke", MonoBehaviour.RunDueInvokes);
     }
 
     void Unload()
@@ -128,27 +129,19 @@ public class Host
     void Call(MonoBehaviour script, string method)
     {
         var found = script.GetType().GetMethod(method, AnyInstance, null, Type.EmptyTypes, null);
-        try
-        {
-            found?.Invoke(script, null);
-        }
-        catch (TargetInvocationException e)
-        {
-            // The engine logs an exception in a script and goes on with the frame.
-            said.AppendLine($"{e.InnerException.GetType().Name} in {script.GetType().Name}.{method}: {e.InnerException.Message}");
-        }
+        if (found != null) Guarded($"{script.GetType().Name}.{method}", () => found.Invoke(script, null));
     }
 
-    /// <summary>The invokes due now; the first frame of a scene runs those that Start asked for.</summary>
-    void RunInvokes()
+    /// <summary>The engine logs an exception in a script and goes on with the frame.</summary>
+    void Guarded(string where, Action action)
     {
         try
         {
-            MonoBehaviour.RunDueInvokes();
+            action();
         }
         catch (TargetInvocationException e)
         {
-            said.AppendLine($"{e.InnerException.GetType().Name} in an invoke: {e.InnerException.Message}");
+            said.AppendLine($"{e.InnerException.GetType().Name} in {where}: {e.InnerException.Message}");
         }
     }
 
@@ -157,8 +150,8 @@ public class Host
     {
         Time.frameCount++;
         Time.time = Time.frameCount / 60f;
-        foreach (var script in scripts.ToList()) Call(script, "Update");
-        RunInvokes();
+        foreach (var script in scripts) Call(script, "Update");
+        Guarded("an invoke", MonoBehaviour.RunDueInvokes);
         if (SceneManager.requested != null)
         {
             var scene = SceneManager.requested;
