@@ -236,7 +236,8 @@ public class stats : MonoBehaviour {
 		if (VariaveisGlobais.iMoneyEarned < 10) {
 			sprMoneyEarnedC.sprite = zero;
 			sprMoneyEarnedD.sprite = zero;
-			nStr = VariaveisGlobais.iMoneyEarned.ToString ();
+			// A round that lost money has no minus sign to show, so it shows zero.
+			nStr = System.Math.Max (0, VariaveisGlobais.iMoneyEarned).ToString ();
 			int intChar = int.Parse (nStr.Substring (0, 1));
 			if (intChar == 0) {
 				sprMoneyEarnedU.sprite = zero;

@@ -70,6 +70,29 @@ public class LaterScenesTests
         Assert.Equal(0, VariaveisGlobais.iDinheiroJogador);
     }
 
+    [Fact]
+    public void RoundThatLostMoneyShowsZeroEarnedThenGoesOn()
+    {
+        Game.Reset();
+        VariaveisGlobais.iLevel = 2;
+        VariaveisGlobais.iDinheiroJogador = 30;
+        Game.Hand(false, 0, 1, 2, 3, 4);
+        var host = new Host("cardcaptor");
+        Game.Hand(true, 5, 6, 7, 8, 9);
+        host.Run("wait 3");
+        host.Run("click ClickOK");
+        Assert.Equal(-10, VariaveisGlobais.iMoneyEarned);
+        while (host.Scene == "cardcaptor")
+        {
+            host.Run("wait 3");
+            host.Run("click ClickNO");
+        }
+        Assert.Equal("zero zero zero", $"{host.Sprite("sprMoneyEarnedC")} {host.Sprite("sprMoneyEarnedD")} {host.Sprite("sprMoneyEarnedU")}");
+        Assert.Equal("rankF", host.Sprite("sprLevelRanking"));
+        host.Run("wait 10");
+        Assert.True(host.Find("GameOver").activeInHierarchy);
+    }
+
     [Theory]
     [InlineData(1, 0, 49, null)]
     [InlineData(10, 3, 0, "credits")]
