@@ -27,6 +27,15 @@ static class Game
         return new Host(scene);
     }
 
+    /// <summary>A round at a later level, with the cards the shop left marked.</summary>
+    public static Host Round(int level, params int[] hand)
+    {
+        Reset();
+        VariaveisGlobais.iLevel = level;
+        Hand(false, hand);
+        return new Host("cardcaptor");
+    }
+
     static FieldInfo Flag(int card, bool cpu) => typeof(VariaveisGlobais).GetField($"bCarta0{card}{(cpu ? "CPU" : "")}");
 
     /// <summary>The cards the player, or the computer, holds, lowest first.</summary>

@@ -3,6 +3,7 @@ using Xunit;
 public class LaterScenesTests
 {
     static string Money(Host host) => $"{host.Sprite("sprMoneyCent")} {host.Sprite("sprMoneyDez")} {host.Sprite("sprMoneyUnd")}";
+    static string Earned(Host host) => $"{host.Sprite("sprMoneyEarnedC")} {host.Sprite("sprMoneyEarnedD")} {host.Sprite("sprMoneyEarnedU")}";
 
     [Fact]
     public void RoundStartDrawsABalanceAbove599()
@@ -25,7 +26,7 @@ public class LaterScenesTests
         var host = new Host("stats");
         Assert.Equal("cinco", host.Sprite("sprCardMatches"));
         Assert.Equal("um dois", $"{host.Sprite("sprSecondsElapsedD")} {host.Sprite("sprSecondsElapsedU")}");
-        Assert.Equal("zero sete cinco", $"{host.Sprite("sprMoneyEarnedC")} {host.Sprite("sprMoneyEarnedD")} {host.Sprite("sprMoneyEarnedU")}");
+        Assert.Equal("zero sete cinco", Earned(host));
         Assert.True(host.Find("TimeBonus").activeInHierarchy && host.Find("gobcardbonus").activeInHierarchy);
         Assert.Equal("bonus30", host.Sprite("bonus"));
         Assert.Equal("sprCardBonus5", host.Sprite("sprCardBonus"));
@@ -73,11 +74,8 @@ public class LaterScenesTests
     [Fact]
     public void RoundThatLostMoneyShowsZeroEarnedThenGoesOn()
     {
-        Game.Reset();
-        VariaveisGlobais.iLevel = 2;
+        var host = Game.Round(2, 0, 1, 2, 3, 4);
         VariaveisGlobais.iDinheiroJogador = 30;
-        Game.Hand(false, 0, 1, 2, 3, 4);
-        var host = new Host("cardcaptor");
         Game.Hand(true, 5, 6, 7, 8, 9);
         host.Run("wait 3");
         host.Run("click ClickOK");
@@ -87,7 +85,7 @@ public class LaterScenesTests
             host.Run("wait 3");
             host.Run("click ClickNO");
         }
-        Assert.Equal("zero zero zero", $"{host.Sprite("sprMoneyEarnedC")} {host.Sprite("sprMoneyEarnedD")} {host.Sprite("sprMoneyEarnedU")}");
+        Assert.Equal("zero zero zero", Earned(host));
         Assert.Equal("rankF", host.Sprite("sprLevelRanking"));
         host.Run("wait 10");
         Assert.True(host.Find("GameOver").activeInHierarchy);

@@ -3,19 +3,10 @@ using Xunit;
 
 public class RoundTests
 {
-    /// <summary>A round at a later level, with the cards the shop left marked.</summary>
-    static Host Round(int level, params int[] hand)
-    {
-        Game.Reset();
-        VariaveisGlobais.iLevel = level;
-        Game.Hand(false, hand);
-        return new Host("cardcaptor");
-    }
-
     /// <summary>A round whose computer holds the player's cards, after the opening spin.</summary>
     static Host MatchingRound(int level = 1)
     {
-        var host = level > 1 ? Round(level, 0, 1, 2, 3, 4) : Game.Start("cardcaptor");
+        var host = level > 1 ? Game.Round(level, 0, 1, 2, 3, 4) : Game.Start("cardcaptor");
         Game.Hand(true, Game.Cards().ToArray());
         host.Run("wait 3");
         return host;
@@ -47,7 +38,7 @@ public class RoundTests
     [Fact]
     public void LaterLevelKeepsTheBoughtCardsAndUsesItsRow()
     {
-        var host = Round(2, 1, 3, 5, 7, 9);
+        var host = Game.Round(2, 1, 3, 5, 7, 9);
         Assert.Equal(new[] { 1, 3, 5, 7, 9 }, Game.Cards());
         Assert.Equal(5, Game.Cards(cpu: true).Count);
         Assert.Equal("carta11", host.Sprite("Cartas"));
@@ -77,7 +68,7 @@ public class RoundTests
     [Fact]
     public void BrowseWrapsFromTheHighestCardToTheLowest()
     {
-        var host = Round(2, 1, 3, 5, 7, 9);
+        var host = Game.Round(2, 1, 3, 5, 7, 9);
         foreach (var card in new[] { 3, 5, 7, 9, 1 })
         {
             host.Run("click ControleCartas");
@@ -134,7 +125,7 @@ public class RoundTests
     [Fact]
     public void MissTakesTheLevelPenaltyNeverBelowZeroAndBreaksOnlyAStreak()
     {
-        var host = Round(3, 0, 1, 2, 3, 4);
+        var host = Game.Round(3, 0, 1, 2, 3, 4);
         VariaveisGlobais.iDinheiroJogador = 25;
         Game.Hand(true, 5, 6, 7, 8, 9);
         host.Run("wait 3");
