@@ -430,6 +430,11 @@ public class ClickOK : MonoBehaviour
 						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 88 + conta5;
 						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 88 + conta5;
 					}
+					else if (VariaveisGlobais.iLevel == 10)
+					{
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 98 + conta5;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 98 + conta5;
+					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=5 && VariaveisGlobais.iSegsCronometro <=6)
 				{
@@ -483,6 +488,11 @@ public class ClickOK : MonoBehaviour
 					{
 						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 86 + conta5;
 						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 86 + conta5;
+					}
+					else if (VariaveisGlobais.iLevel == 10)
+					{
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 96 + conta5;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 96 + conta5;
 					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=7 && VariaveisGlobais.iSegsCronometro <=8)
@@ -538,6 +548,11 @@ public class ClickOK : MonoBehaviour
 						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 84 + conta5;
 						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 84 + conta5;
 					}
+					else if (VariaveisGlobais.iLevel == 10)
+					{
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 94 + conta5;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 94 + conta5;
+					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=9 && VariaveisGlobais.iSegsCronometro <=10)
 				{
@@ -591,6 +606,11 @@ public class ClickOK : MonoBehaviour
 					{
 						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 82 + conta5;
 						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 82 + conta5;
+					}
+					else if (VariaveisGlobais.iLevel == 10)
+					{
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 92 + conta5;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 92 + conta5;
 					}
 				}
 				

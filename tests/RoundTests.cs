@@ -104,14 +104,18 @@ public class RoundTests
     }
 
     [Theory]
-    [InlineData(0, "fdbGreat", 40)]
-    [InlineData(3, "fdbGood", 38)]
-    [InlineData(5, "fdbOK", 36)]
-    [InlineData(7, "fdbBad", 34)]
-    [InlineData(9, "fdbAwful", 32)]
-    public void MatchPaysTheTierOfItsSecondsPlusTheStreakBonus(int seconds, string feedback, int paid)
+    [InlineData(3, 0, "fdbGreat", 40)]
+    [InlineData(3, 3, "fdbGood", 38)]
+    [InlineData(3, 5, "fdbOK", 36)]
+    [InlineData(3, 7, "fdbBad", 34)]
+    [InlineData(3, 9, "fdbAwful", 32)]
+    [InlineData(10, 3, "fdbGood", 108)]
+    [InlineData(10, 5, "fdbOK", 106)]
+    [InlineData(10, 7, "fdbBad", 104)]
+    [InlineData(10, 9, "fdbAwful", 102)]
+    public void MatchPaysTheTierOfItsSecondsPlusTheStreakBonus(int level, int seconds, string feedback, int paid)
     {
-        var host = MatchingRound(level: 3);
+        var host = MatchingRound(level);
         VariaveisGlobais.iCombo = 2;
         VariaveisGlobais.iSegsCronometro = seconds;
         host.Run("click ClickOK");
