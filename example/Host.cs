@@ -104,7 +104,7 @@ public class Host
 
     GameObject Object(string name)
     {
-        var found = objects.Find(o => o.name == name);
+        var found = Find(name);
         if (found == null) objects.Add(found = new GameObject(name));
         return found;
     }

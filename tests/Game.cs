@@ -36,6 +36,17 @@ static class Game
         return new Host("cardcaptor");
     }
 
+    /// <summary>A later-level round with this balance, in which the computer holds none of the
+    /// player's cards, after the opening spin.</summary>
+    public static Host MissingRound(int level, int balance)
+    {
+        var host = Round(level, 0, 1, 2, 3, 4);
+        VariaveisGlobais.iDinheiroJogador = balance;
+        Hand(true, 5, 6, 7, 8, 9);
+        host.Run("wait 3");
+        return host;
+    }
+
     static FieldInfo Flag(int card, bool cpu) => typeof(VariaveisGlobais).GetField($"bCarta0{card}{(cpu ? "CPU" : "")}");
 
     /// <summary>The cards the player, or the computer, holds, lowest first.</summary>

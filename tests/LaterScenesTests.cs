@@ -74,10 +74,7 @@ public class LaterScenesTests
     [Fact]
     public void RoundThatLostMoneyShowsZeroEarnedThenGoesOn()
     {
-        var host = Game.Round(2, 0, 1, 2, 3, 4);
-        VariaveisGlobais.iDinheiroJogador = 30;
-        Game.Hand(true, 5, 6, 7, 8, 9);
-        host.Run("wait 3");
+        var host = Game.MissingRound(2, 30);
         host.Run("click ClickOK");
         Assert.Equal(-10, VariaveisGlobais.iMoneyEarned);
         while (host.Scene == "cardcaptor")

@@ -129,10 +129,7 @@ public class RoundTests
     [Fact]
     public void MissTakesTheLevelPenaltyNeverBelowZeroAndBreaksOnlyAStreak()
     {
-        var host = Game.Round(3, 0, 1, 2, 3, 4);
-        VariaveisGlobais.iDinheiroJogador = 25;
-        Game.Hand(true, 5, 6, 7, 8, 9);
-        host.Run("wait 3");
+        var host = Game.MissingRound(3, 25);
         VariaveisGlobais.iCombo = 1;
         Assert.Contains("ClickOK#1", host.Run("click ClickOK"));
         Assert.Equal(5, VariaveisGlobais.iDinheiroJogador);
