@@ -94,10 +94,10 @@ public GameObject objcombo;
 // removing or reordering AudioSources on this object changes which sound each field plays. With
 // fewer than thirteen, the indexing below throws IndexOutOfRangeException and the countdown is
 // never started.
-AudioSource[] asAss = GetComponents<AudioSource>(); 
-SomGiraCarta = asAss[10];
-SomParaCarta = asAss[11];
-SomComboBreaker = asAss[12];
+AudioSource[] sons = GetComponents<AudioSource>(); 
+SomGiraCarta = sons[10];
+SomParaCarta = sons[11];
+SomComboBreaker = sons[12];
 // Zero delay, then once a second. The first call counts as the first tick, so seg01 shows at start
 // and the timeout fires on the eleventh call, ten seconds later. This repeat keeps running while
 // the countdown is stopped. Only the CancelInvoke in ParaGirar ends it.
