@@ -245,10 +245,10 @@ public class ClickOK : MonoBehaviour
 	
 	public void EventoClique() //função do botão OK
 	{
-		// conta5 is the streak bonus added to a match and conta6 is the penalty taken on a miss.
-		// Both start at 0, so an unlisted combo count or level adds or takes nothing.
-		int conta5 = 0; //acrescimo monetário do combo
-		int conta6 = 0;
+		// bonusCombo is the streak bonus added to a match and penalidade is the penalty taken on a
+		// miss. Both start at 0, so an unlisted combo count or level adds or takes nothing.
+		int bonusCombo = 0; //acrescimo monetário do combo
+		int penalidade = 0;
 		
 		// Presses are ignored while the computer's card is spinning. VariaveisGlobais.bGira is set
 		// when a match starts the spin and is cleared only in ParaGirar, three seconds later.
@@ -273,11 +273,11 @@ public class ClickOK : MonoBehaviour
 				
 				// iCombo was already incremented above, so the first match of a streak arrives
 				// here as 1 and earns no bonus. The second match earns 5, the third 10, the fourth
-				// 15 and the fifth 20. A value above 5 matches no branch, so conta5 stays at 0 and
-				// no banner is shown.
+				// 15 and the fifth 20. A value above 5 matches no branch, so bonusCombo stays at 0
+				// and no banner is shown.
 				if (VariaveisGlobais.iCombo == 1) //Combo = 0
 				{
-					conta5 = 0;
+					bonusCombo = 0;
 				}
 				else if (VariaveisGlobais.iCombo == 2) //Combo = 5
 				{
@@ -285,7 +285,7 @@ public class ClickOK : MonoBehaviour
 					sprCombo.sprite = combo5;
 					objcombo.SetActive (true);
 					
-					conta5 = 5;
+					bonusCombo = 5;
 				}
 				else if (VariaveisGlobais.iCombo == 3) //Combo = 10
 				{
@@ -293,7 +293,7 @@ public class ClickOK : MonoBehaviour
 					sprCombo.sprite = combo10;
 					objcombo.SetActive (true);
 					
-					conta5 = 10;
+					bonusCombo = 10;
 				}
 				else if (VariaveisGlobais.iCombo == 4) //Combo = 15
 				{
@@ -301,7 +301,7 @@ public class ClickOK : MonoBehaviour
 					sprCombo.sprite = combo15;
 					objcombo.SetActive (true);
 					
-					conta5 = 15;
+					bonusCombo = 15;
 				}
 				else if (VariaveisGlobais.iCombo == 5) //Combo = 20
 				{
@@ -309,13 +309,13 @@ public class ClickOK : MonoBehaviour
 					sprCombo.sprite = combo20;
 					objcombo.SetActive (true);
 					
-					conta5 = 20;
+					bonusCombo = 20;
 				}
 
 				// Reward tiers go by whole seconds on the timer: 0–2, 3–4, 5–6, 7–8 and 9–10. In
 				// this fastest tier the base is ten times the level, and each slower tier takes 2
 				// off that base. So level 3 pays 30, 28, 26, 24 and 22 across the five tiers. The
-				// streak bonus conta5 is added on top: level 3 at 4 seconds on a third straight
+				// streak bonus (bonusCombo) is added on top: level 3 at 4 seconds on a third straight
 				// match pays 28 + 10 = 38.
 				if (VariaveisGlobais.iSegsCronometro >=0 && VariaveisGlobais.iSegsCronometro <=2)
 				{
@@ -328,53 +328,53 @@ public class ClickOK : MonoBehaviour
 						// On a match, the balance and the earnings total move by the same amount.
 						// At level 1 in the fastest tier, a first match pays 10 and a second
 						// straight match pays 10 + 5 = 15.
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 10 + conta5;	
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 10 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 10 + bonusCombo;	
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 10 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 2)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 20 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 20 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 20 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 20 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 3)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 30 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 30 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 30 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 30 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 4)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 40 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 40 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 40 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 40 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 5)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 50 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 50 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 50 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 50 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 6)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 60 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 60 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 60 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 60 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 7)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 70 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 70 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 70 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 70 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 8)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 80 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 80 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 80 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 80 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 9)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 90 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 90 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 90 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 90 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 10)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 100 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 100 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 100 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 100 + bonusCombo;
 					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=3 && VariaveisGlobais.iSegsCronometro <=4)
@@ -387,53 +387,53 @@ public class ClickOK : MonoBehaviour
 					{
 						// Second tier: the base is ten per level minus 2. For example, level 1
 						// pays 8 and level 5 pays 48, plus the streak bonus.
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 8 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 8 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 8 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 8 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 2)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 18 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 18 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 18 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 18 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 3)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 28 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 28 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 28 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 28 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 4)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 38 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 38 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 38 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 38 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 5)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 48 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 48 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 48 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 48 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 6)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 58 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 58 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 58 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 58 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 7)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 68 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 68 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 68 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 68 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 8)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 78 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 78 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 78 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 78 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 9)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 88 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 88 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 88 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 88 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 10)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 98 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 98 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 98 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 98 + bonusCombo;
 					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=5 && VariaveisGlobais.iSegsCronometro <=6)
@@ -446,53 +446,53 @@ public class ClickOK : MonoBehaviour
 					{
 						// Third tier: the base is ten per level minus 4. For example, level 2 pays
 						// 16 and level 5 pays 46, plus the streak bonus.
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 6 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 6 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 6 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 6 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 2)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 16 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 16 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 16 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 16 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 3)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 26 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 26 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 26 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 26 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 4)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 36 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 36 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 36 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 36 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 5)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 46 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 46 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 46 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 46 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 6)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 56 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 56 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 56 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 56 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 7)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 66 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 66 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 66 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 66 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 8)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 76 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 76 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 76 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 76 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 9)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 86 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 86 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 86 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 86 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 10)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 96 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 96 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 96 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 96 + bonusCombo;
 					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=7 && VariaveisGlobais.iSegsCronometro <=8)
@@ -505,53 +505,53 @@ public class ClickOK : MonoBehaviour
 					{
 						// Fourth tier: the base is ten per level minus 6. For example, level 1
 						// pays 4 and level 7 pays 64, plus the streak bonus.
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 4 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 4 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 4 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 4 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 2)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 14 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 14 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 14 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 14 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 3)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 24 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 24 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 24 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 24 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 4)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 34 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 34 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 34 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 34 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 5)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 44 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 44 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 44 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 44 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 6)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 54 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 54 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 54 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 54 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 7)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 64 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 64 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 64 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 64 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 8)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 74 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 74 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 74 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 74 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 9)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 84 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 84 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 84 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 84 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 10)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 94 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 94 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 94 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 94 + bonusCombo;
 					}
 				}
 				else if (VariaveisGlobais.iSegsCronometro >=9 && VariaveisGlobais.iSegsCronometro <=10)
@@ -564,53 +564,53 @@ public class ClickOK : MonoBehaviour
 					{
 						// Slowest tier: the base is ten per level minus 8. For example, level 1
 						// pays 2 and level 9 pays 82, plus the streak bonus.
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 2 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 2 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 2 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 2 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 2)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 12 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 12 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 12 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 12 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 3)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 22 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 22 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 22 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 22 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 4)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 32 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 32 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 32 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 32 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 5)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 42 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 42 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 42 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 42 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 6)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 52 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 52 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 52 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 52 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 7)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 62 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 62 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 62 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 62 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 8)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 72 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 72 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 72 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 72 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 9)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 82 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 82 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 82 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 82 + bonusCombo;
 					}
 					else if (VariaveisGlobais.iLevel == 10)
 					{
-						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 92 + conta5;
-						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 92 + conta5;
+						VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador + 92 + bonusCombo;
+						VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned + 92 + bonusCombo;
 					}
 				}
 				
@@ -710,64 +710,65 @@ public class ClickOK : MonoBehaviour
 				
 				// Penalty by level is 5 at level 1, then ten times one less than the level. So
 				// level 2 costs 10, level 4 costs 30 and level 10 costs 90. If iLevel is outside 1
-				// to 10, conta6 stays 0, the feedback sprite is not changed and nothing is taken.
+				// to 10, penalidade stays 0, the feedback sprite is not changed and nothing is
+				// taken.
 				if (VariaveisGlobais.iLevel == 1)
 				{
 					fdbAcertoRender.sprite = fdbError;
-					conta6 = 5;
+					penalidade = 5;
 				}
 				else if (VariaveisGlobais.iLevel == 2)
 				{
 					fdbAcertoRender.sprite = fdbError10;
-					conta6 = 10;
+					penalidade = 10;
 				}
 				else if (VariaveisGlobais.iLevel == 3)
 				{
 					fdbAcertoRender.sprite = fdbError20;
-					conta6 = 20;
+					penalidade = 20;
 				}
 				else if (VariaveisGlobais.iLevel == 4)
 				{
 					fdbAcertoRender.sprite = fdbError30;
-					conta6 = 30;
+					penalidade = 30;
 				}
 				else if (VariaveisGlobais.iLevel == 5)
 				{
 					fdbAcertoRender.sprite = fdbError40;
-					conta6 = 40;
+					penalidade = 40;
 				}
 				else if (VariaveisGlobais.iLevel == 6)
 				{
 					fdbAcertoRender.sprite = fdbError50;
-					conta6 = 50;
+					penalidade = 50;
 				}
 				else if (VariaveisGlobais.iLevel == 7)
 				{
 					fdbAcertoRender.sprite = fdbError60;
-					conta6 = 60;
+					penalidade = 60;
 				}
 				else if (VariaveisGlobais.iLevel == 8)
 				{
 					fdbAcertoRender.sprite = fdbError70;
-					conta6 = 70;
+					penalidade = 70;
 				}
 				else if (VariaveisGlobais.iLevel == 9)
 				{
 					fdbAcertoRender.sprite = fdbError80;
-					conta6 = 80;
+					penalidade = 80;
 				}
 				else if (VariaveisGlobais.iLevel == 10)
 				{
 					fdbAcertoRender.sprite = fdbError90;
-					conta6 = 90;
+					penalidade = 90;
 				}
 				
 				// The penalty is taken only while the balance is above zero. A player already at 0
 				// loses nothing on a miss, and iMoneyEarned is left unchanged as well.
 				if (VariaveisGlobais.iDinheiroJogador > 0)
 				{
-				VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador - conta6;
-				VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned - conta6;
+				VariaveisGlobais.iDinheiroJogador = VariaveisGlobais.iDinheiroJogador - penalidade;
+				VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned - penalidade;
 				}
 				
 				// The clamp has to run before AtualizaDinheiroJogador, which parses the first
