@@ -779,7 +779,6 @@ public class ClickOK : MonoBehaviour
 				if (VariaveisGlobais.iDinheiroJogador < 0) 
 				{
 					VariaveisGlobais.iDinheiroJogador = 0;
-					VariaveisGlobais.iMoneyEarned = VariaveisGlobais.iMoneyEarned;
 				}
 				
 				AtualizaDinheiroJogador ();
