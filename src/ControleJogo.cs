@@ -66,8 +66,7 @@ public class ControleJogo : MonoBehaviour {
     {
         // The five digits come from fixed positions in "HH:mm:ss.ff". For 14:07:35.82 the
         // positions 10, 9, 7, 6 and 4 give 2, 8, 5, 3 and 7.
-        System.DateTime time = System.DateTime.Now;
-        hora = time.ToString("HH:mm:ss.ff");
+        hora = System.DateTime.Now.ToString("HH:mm:ss.ff");
         // Position 10 is the hundredths digit, 0 to 9.
         um = hora.Substring(10, 1);
         // Only level 1 marks cards from these digits. At other levels, cards are marked only by

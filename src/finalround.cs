@@ -82,10 +82,8 @@ public class finalround : MonoBehaviour {
 	void DistribuiCartaFR()
 	{
 		//var aux pra pegar o segundo digito dos centesimos do relogio
-		string aux;
 		// Character 10 of "HH:mm:ss.ff" is the second hundredths digit, so 12:34:56.78 gives "8".
-		string tmp = System.DateTime.Now.ToString("HH:mm:ss.ff");
-		aux = tmp.Substring (10, 1);
+		string aux = System.DateTime.Now.ToString("HH:mm:ss.ff").Substring (10, 1);
 		//se for 0, troca pra 1
 		if (int.Parse (aux) == 0) 
 		{
